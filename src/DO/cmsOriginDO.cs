@@ -1,0 +1,11 @@
+namespace QUASATOR.CMS.DO
+{
+    /// <summary>
+    ///  Decription: Data Object cho Table [cmsOrigin]
+    /// </summary>
+    public class cmsOriginDO
+    {
+        public int ID { get; set; }
+        public string Name { get; set; }
+    }
+}
