@@ -83,12 +83,12 @@ namespace QUASATOR.CMS.BL
         }
 
         /// <summary>
-        /// The pid argument is passed on as is; which rows it matches is decided by the DAL's
+        /// The productCategoryID argument is passed on as is; which rows it matches is decided by the DAL's
         /// SelectByProductCategory.
         /// </summary>
-        public DataTable SelectByProductCategory(int pid)
+        public DataTable SelectByProductCategory(int productCategoryID)
         {
-            return objcmsPropertiesDAL.SelectByProductCategory(pid);
+            return objcmsPropertiesDAL.SelectByProductCategory(productCategoryID);
         }
 
         /// <summary>

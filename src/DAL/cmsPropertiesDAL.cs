@@ -52,9 +52,9 @@ namespace QUASATOR.CMS.DAL
             return list;
         }
 
-        public DataTable SelectByProductCategory(int pid)
+        public DataTable SelectByProductCategory(int productCategoryID)
         {
-            return SqlHelper.ExecuteDataTable("SELECT * FROM cmsProperties WHERE ProductCategoryID = @p0 ORDER BY ID", pid);
+            return SqlHelper.ExecuteDataTable("SELECT * FROM cmsProperties WHERE ProductCategoryID = @p0 ORDER BY ID", productCategoryID);
         }
 
         public cmsPropertiesDO SelectByCode(string code)
