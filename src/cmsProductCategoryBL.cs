@@ -87,9 +87,9 @@ namespace QUASATOR.CMS.BL
     /// The lookup uses the fields set on the passed object; the DAL decides which one counts as the
     /// code.
     /// </summary>
-    public cmsProductCategoryDO Selectbycode(cmsProductCategoryDO DO)
+    public cmsProductCategoryDO Selectbycode(cmsProductCategoryDO objcmsProductCategoryDO)
     {
-      return objcmsProductCategoryDAL.Selectbycode(DO);
+      return objcmsProductCategoryDAL.Selectbycode(objcmsProductCategoryDO);
       
     }
     /// <summary>
